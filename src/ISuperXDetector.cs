@@ -1,0 +1,96 @@
+namespace LORDEREL
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Redeclares the members of IEdxDetector2 with their original DispIds. A ComImport interface
+    /// has to list the inherited slots again so that its own members land at the correct vtable
+    /// offsets.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("4DC05118-4939-4C50-A2BC-9ED5967E34CE")]
+    [ComImport()]
+    public interface ISuperXDetector : IEdxDetector2
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743810)]
+        bool IsRetractable();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743811)]
+        [return: ComAliasName("LORDEREL.DetectorInsertionState")]
+        DetectorInsertionState GetInsertionState();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743812)]
+        void Insert();
+        
+        /// <summary>
+        /// This is the non-blocking half of Insert. Pair it with WaitForInsert; Retract works the
+        /// same way with BeginRetract and WaitForRetract.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743813)]
+        void BeginInsert();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743814)]
+        void WaitForInsert();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743815)]
+        void Retract();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743816)]
+        void BeginRetract();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743817)]
+        void WaitForRetract();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743818)]
+        void WaitForSettling();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743819)]
+        bool IsAvailable();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743820)]
+        bool IsEnabled();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743821)]
+        void Enable();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610743822)]
+        void Disable();
+        
+        /// <summary>
+        /// DispId 1610809351 belongs to the base interface group, so CreateTask must keep this
+        /// position ahead of the members added at 1610874880.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        EdxTask CreateTask();
+        
+        /// <summary>
+        /// The members from 1610874880 onward are the ones this interface adds.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610874880)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISuperXDetectorContext CreateContext();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610874881)]
+        bool IsConnected();
+    }
+}

@@ -1,0 +1,14 @@
+namespace LORDEREL
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+
+    /// <summary>
+    /// Gives no error detail. Any cause must be queried elsewhere.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ICameraAcquisitionAndPreviewTaskEvents_OnErrorEventHandler();
+}

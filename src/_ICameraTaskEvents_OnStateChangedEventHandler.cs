@@ -1,0 +1,14 @@
+namespace LORDEREL
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+
+    /// <summary>
+    /// Handler for the TaskState change.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ICameraTaskEvents_OnStateChangedEventHandler([ComAliasName("LORDEREL.TaskState")] TaskState argTaskState);
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+namespace LORDEREL
+{
+    internal sealed partial class _IEdxTaskEvents2_EventProvider : _IEdxTaskEvents2_Event, IDisposable
+    {
+        // Fields
+        private WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// One sink per subscription. Null until the first add, and null again once the last sink
+        /// has been removed.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Finds the connection point for this event interface and starts an empty sink list. Runs
+        /// on the first add, and again after the last removal released the connection point.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint tmp_ConnectionPoint = null;
+            Guid tmp_Guid = new Guid(new Byte[] {0xC4, 0xC6, 0xBF, 0x10, 0xFC, 0xBA, 
+                                                0xD7, 0x4E, 0x87, 0x2C, 0x93, 0x3C, 0xAD,
+                                                0xF2, 0x35, 0x52});
+
+            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_OnStopped(_IEdxTaskEvents2_OnStoppedEventHandler  handler)
+        {
+            lock(this)
+            {
+                if (this.m_ConnectionPoint == null)
+                    Init();
+
+                // Every add advises a new sink, even for a handler already added, so adding it
+                // twice delivers each event twice.
+                _IEdxTaskEvents2_SinkHelper _SinkHelper = new _IEdxTaskEvents2_SinkHelper( );
+                int tmp_Cookie = 0;
+                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
+                _SinkHelper.m_dwCookie = tmp_Cookie;
+                _SinkHelper.m_OnStoppedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(_SinkHelper);
+           }
+        }
+
+        public void remove_OnStopped(_IEdxTaskEvents2_OnStoppedEventHandler  handler)
+        {
+            lock(this)
+            {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
+
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    _IEdxTaskEvents2_SinkHelper tmp = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
+                    // Only sinks whose stopped delegate equals the handler match, so sinks created
+                    // for OnFailed are skipped. Only the first match is removed.
+                    if ((tmp.m_OnStoppedDelegate != null) && (tmp.m_OnStoppedDelegate.Equals(handler)) == true)
+                    {
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        // count was read before RemoveAt, so 1 means the list is now empty. The
+                        // connection point is released and the next add runs Init again.
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        // Stop after one removal, because count and later indexes are stale once
+                        // an entry is gone.
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnFailed(_IEdxTaskEvents2_OnFailedEventHandler  handler)
+        {
+            lock(this)
+            {
+                if (this.m_ConnectionPoint == null)
+                    Init();
+
+                _IEdxTaskEvents2_SinkHelper _SinkHelper = new _IEdxTaskEvents2_SinkHelper( );
+                int tmp_Cookie = 0;
+                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
+                _SinkHelper.m_dwCookie = tmp_Cookie;
+                _SinkHelper.m_OnFailedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(_SinkHelper);
+           }
+        }
+
+        public void remove_OnFailed(_IEdxTaskEvents2_OnFailedEventHandler  handler)
+        {
+            lock(this)
+            {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
+
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    _IEdxTaskEvents2_SinkHelper tmp = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if ((tmp.m_OnFailedDelegate != null) && (tmp.m_OnFailedDelegate.Equals(handler)) == true)
+                    {
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The container is held only weakly, so this provider alone does not keep the COM object
+        /// reachable.
+        /// </summary>
+        public _IEdxTaskEvents2_EventProvider(Object container)
+        {
+            //Constructor
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container);
+        }
+
+        public void Dispose()
+        {
+            // Runs Finalize now through reflection, then suppresses finalization so the same
+            // cleanup does not run again at collection.
+            this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
