@@ -68,6 +68,12 @@ namespace LORDEREL
       [DispId(1610940421)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       public virtual extern void ViewRange([In] int startFrameNo, [In] int endFrameNo);
+
+      public virtual extern event _ICameraAcquisitionAndPreviewTaskEvents_OnStateChangedEventHandler OnStateChanged;
+      public virtual extern event _ICameraAcquisitionAndPreviewTaskEvents_OnCameraAcquisitionAndPreviewStateChangedEventHandler OnCameraAcquisitionAndPreviewStateChanged;
+      public virtual extern event _ICameraAcquisitionAndPreviewTaskEvents_OnErrorEventHandler OnError;
+      public virtual extern event _ICameraAcquisitionAndPreviewTaskEvents2_OnStoppedEventHandler OnStopped;
+      public virtual extern event _ICameraAcquisitionAndPreviewTaskEvents2_OnFailedEventHandler OnFailed;
 }
 
     public enum CameraAcquisitionAndPreviewTaskEvents2Ids
@@ -156,6 +162,11 @@ namespace LORDEREL
       [DispId(1610874883)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       public virtual extern void SetContext([MarshalAs(UnmanagedType.Interface), In] ICameraContext pIContext);
+
+      public virtual extern event _ICameraTaskEvents_OnStateChangedEventHandler OnStateChanged;
+      public virtual extern event _ICameraTaskEvents_OnErrorEventHandler OnError;
+      public virtual extern event _ICameraTaskEvents2_OnStoppedEventHandler OnStopped;
+      public virtual extern event _ICameraTaskEvents2_OnFailedEventHandler OnFailed;
     }
 
     /// <summary>
@@ -281,6 +292,14 @@ namespace LORDEREL
       [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       public virtual extern CameraTask CreateTask();
+
+      public virtual extern event _ICameraDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+      public virtual extern event _ICameraDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+      public virtual extern event _ICameraDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
+      public virtual extern event _ICameraDetector2Events_ShutterStateChangedEventHandler ShutterStateChanged;
+      public virtual extern event _ICameraDetector2Events_ErrorEventHandler Error;
+      public virtual extern event _ICameraDetector2Events_WarningEventHandler Warning;
+      public virtual extern event _ICameraDetector2Events_InformationalEventHandler Informational;
     }
 
     /// <summary>
@@ -358,6 +377,8 @@ namespace LORDEREL
       [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       public virtual extern ICameraRecordingContext GetContext();
+
+      public virtual extern event _ICameraRecordingTaskEvents_RecordingStateChangedEventHandler RecordingStateChanged;
     }
 
     public enum CameraRecordingTaskEventsIds

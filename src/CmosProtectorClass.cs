@@ -19,5 +19,6 @@ namespace LORDEREL {
         [DispIdAttribute(1610743808)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern enCmosProtectorState GetState();
+        public virtual extern event _ICmosProtectorEvents_StateChangedEventHandler StateChanged;
     }
 }

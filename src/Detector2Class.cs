@@ -80,5 +80,9 @@ namespace LORDEREL {
         [DispIdAttribute(1610743822)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void Disable();
+
+        public virtual extern event _IDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+        public virtual extern event _IDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+        public virtual extern event _IDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
     }
 }

@@ -73,5 +73,9 @@ namespace LORDEREL {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EdxTask CreateTask();
+
+        public virtual extern event _IDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+        public virtual extern event _IDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+        public virtual extern event _IDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
     }
 }

@@ -49,5 +49,10 @@ namespace LORDEREL {
         [DispIdAttribute(1610874882)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool IsSelected([InAttribute()] [MarshalAs(UnmanagedType.Interface)] IEdxDetectorContext pIContext);
+
+        public virtual extern event _IEdxTaskEvents_OnStateChangedEventHandler OnStateChanged;
+        public virtual extern event _IEdxTaskEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IEdxTaskEvents2_OnStoppedEventHandler OnStopped;
+        public virtual extern event _IEdxTaskEvents2_OnFailedEventHandler OnFailed;
     }
 }

@@ -112,5 +112,13 @@ namespace LORDEREL {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IFalconECContext CreateFalconECContext();
+
+        public virtual extern event _ICameraDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+        public virtual extern event _ICameraDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+        public virtual extern event _ICameraDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
+        public virtual extern event _ICameraDetector2Events_ShutterStateChangedEventHandler ShutterStateChanged;
+        public virtual extern event _ICameraDetector2Events_ErrorEventHandler Error;
+        public virtual extern event _ICameraDetector2Events_WarningEventHandler Warning;
+        public virtual extern event _ICameraDetector2Events_InformationalEventHandler Informational;
     }
 }

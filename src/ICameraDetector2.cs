@@ -1,6 +1,5 @@
 namespace LORDEREL
 {
-    using Fei.Imaging.gen.RawImage;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

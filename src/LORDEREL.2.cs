@@ -5,10 +5,7 @@ namespace LORDEREL {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Fei.Common.gen;
-    using Fei.Imaging.gen.PatternData;
-    using Fei.Imaging.gen.PatternRenderer;
     using Fei.Imaging.gen.Pipeline;
-    using Fei.Imaging.gen.RawImage;
     
     
     /// <summary>

@@ -321,7 +321,7 @@ namespace LORDEREL {
         /// object and yields its own wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
-        Rendario.Common.gen.Size2DFloat PixelSize {
+        Fei.Common.gen.Size2DFloat PixelSize {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -345,7 +345,7 @@ namespace LORDEREL {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
-        Rendario.Common.gen.RectangleInt MaximumReadOutArea {
+        Fei.Common.gen.RectangleInt MaximumReadOutArea {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -365,7 +365,7 @@ namespace LORDEREL {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
-        Rendario.Common.gen.RangeFloat SupportedPreExposureTimeRange {
+        Fei.Common.gen.RangeFloat SupportedPreExposureTimeRange {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -373,7 +373,7 @@ namespace LORDEREL {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
-        Rendario.Common.gen.RangeFloat SupportedPreExposurePauseTimeRange {
+        Fei.Common.gen.RangeFloat SupportedPreExposurePauseTimeRange {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -497,7 +497,7 @@ namespace LORDEREL {
         LORDEREL.ICameraFrameTimeSettings CreateFrameTimeSettings();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610874882)]
-        Rendario.Common.gen.RangeInt SupportedNumberOfCombinedSubFramesRange {
+        Fei.Common.gen.RangeInt SupportedNumberOfCombinedSubFramesRange {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(1610874882)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

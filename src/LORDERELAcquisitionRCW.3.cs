@@ -120,18 +120,18 @@ namespace LORDEREL {
         public virtual extern IFlucamAutoExposureSettings CreateAutoExposureSettings();
 
         /// <summary>
-        /// Rendario.Common.gen.RangeFloat and RangeInt come back as COM interfaces, not value
+        /// Fei.Common.gen.RangeFloat and RangeInt come back as COM interfaces, not value
         /// structs. Reading their bounds is a further cross-apartment call.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60040003)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Rendario.Common.gen.RangeFloat GetGainRange();
+        public virtual extern Fei.Common.gen.RangeFloat GetGainRange();
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60040004)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Rendario.Common.gen.RangeInt GetFilterFactorRange();
+        public virtual extern Fei.Common.gen.RangeInt GetFilterFactorRange();
 
         /// <summary>
         /// This member and the next two carry no DispId. Late-bound IDispatch callers cannot reach
@@ -145,10 +145,18 @@ namespace LORDEREL {
         /// "preset" indexes the same preset space that GetPresetsCount reports.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetReferenceImage([In, ComAliasName("LORDEREL.CameraReferenceImageMode")] CameraReferenceImageMode mode, [In] int preset, [In, MarshalAs(UnmanagedType.Interface)] Rendario.Imaging.gen.IRawImage img);
+        public virtual extern void SetReferenceImage([In, ComAliasName("LORDEREL.CameraReferenceImageMode")] CameraReferenceImageMode mode, [In] int preset, [In, MarshalAs(UnmanagedType.Interface)] Fei.Imaging.gen.IRawImage img);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetPresetsCount();
+
+        public virtual extern event _ICameraDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+        public virtual extern event _ICameraDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+        public virtual extern event _ICameraDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
+        public virtual extern event _ICameraDetector2Events_ShutterStateChangedEventHandler ShutterStateChanged;
+        public virtual extern event _ICameraDetector2Events_ErrorEventHandler Error;
+        public virtual extern event _ICameraDetector2Events_WarningEventHandler Warning;
+        public virtual extern event _ICameraDetector2Events_InformationalEventHandler Informational;
     }
 
     /// <summary>
@@ -249,6 +257,14 @@ namespace LORDEREL {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60040000)]
         public virtual extern IGatanDirectDetectionCameraContext CreateGatanDirectDetectionCameraContext();
+
+        public virtual extern event _ICameraDetector2Events_IsAvailableChangedEventHandler IsAvailableChanged;
+        public virtual extern event _ICameraDetector2Events_IsEnabledChangedEventHandler IsEnabledChanged;
+        public virtual extern event _ICameraDetector2Events_InsertionStateChangedEventHandler InsertionStateChanged;
+        public virtual extern event _ICameraDetector2Events_ShutterStateChangedEventHandler ShutterStateChanged;
+        public virtual extern event _ICameraDetector2Events_ErrorEventHandler Error;
+        public virtual extern event _ICameraDetector2Events_WarningEventHandler Warning;
+        public virtual extern event _ICameraDetector2Events_InformationalEventHandler Informational;
     }
 
     /// <summary>

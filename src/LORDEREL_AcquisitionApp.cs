@@ -157,7 +157,7 @@ namespace LORDEREL
         {
             // Suppressing finalization after the explicit call keeps the runtime from running the
             // finalizer a second time.
-            this.Finalize();
+            typeof(_ISuperXShutterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }
@@ -298,7 +298,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_ISuperXGunLensIntensityLimiterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }
@@ -434,7 +434,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_ISuperXProtectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }
@@ -566,7 +566,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_ISuperXTemperatureControlEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }
@@ -766,7 +766,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_IStemDetectorSegmentEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }

@@ -1,32 +1,10 @@
 namespace LORDEREL {
 
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_IsAvailableChangedEventHandler.
-    public delegate void _IStemDetectorEvents_IsAvailableChangedEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_IsEnabledChangedEventHandler.
-    public delegate void _IStemDetectorEvents_IsEnabledChangedEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_InsertionStateChangedEventHandler.
-    public delegate void _IStemDetectorEvents_InsertionStateChangedEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_GainChangedEventHandler.
-    public delegate void _IStemDetectorEvents_GainChangedEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_OffsetChangedEventHandler.
-    public delegate void _IStemDetectorEvents_OffsetChangedEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IStemDetectorEvents_CollectionAngleRangeChangedEventHandler.
-    public delegate void _IStemDetectorEvents_CollectionAngleRangeChangedEventHandler();
     //
     // Summary:
     //     Collects all properties and methods representing events of the LORDEREL::IStemDetector
     //     interface.
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IStemDetectorEvents), typeof(_IStemDetectorEvents_EventProvider))]
     public interface _IStemDetectorEvents_Event {
         // Summary:
         //     This event is triggered when the availability of the detector changes.
@@ -482,26 +460,16 @@ namespace LORDEREL {
         public void Dispose() {
             // Runs the finalizer's cleanup now. It then suppresses the finalizer so that cleanup
             // does not run a second time.
-            Finalize();
+            typeof(_IStemDetectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
 
-    // Summary:
-    //     This is the definition for the _IScanTaskEvents_OnStateChangedEventHandler.
-    public delegate void _IScanTaskEvents_OnStateChangedEventHandler(TaskState state);
-
-    // Summary:
-    //     This is the definition for the _IScanTaskEvents_OnErrorEventHandler.
-    public delegate void _IScanTaskEvents_OnErrorEventHandler();
-
-    // Summary:
-    //     This is the definition for the _IScanTaskEvents_OnScanStateChangedEventHandler.
-    public delegate void _IScanTaskEvents_OnScanStateChangedEventHandler(ScanState state);
     //
     // Summary:
     //     Collects all properties and methods representing events of the _IScanTaskEvents
     //     interface.
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IScanTaskEvents), typeof(_IScanTaskEvents_EventProvider))]
     public interface _IScanTaskEvents_Event {
         //
         // Summary:
@@ -811,29 +779,16 @@ namespace LORDEREL {
         public void Dispose() {
             // Runs the finalizer's cleanup now, then suppresses the finalizer so it does not
             // repeat.
-            Finalize();
+            typeof(_IScanTaskEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
 
-    /// <summary>
-    /// Carries no arguments; a handler learns only that the task stopped.
-    /// </summary>
-    public delegate void _IScanTaskEvents2_OnStoppedEventHandler();
-
-    /// <summary>
-    /// Carries the failure code and message as the COM object reported them.
-    /// </summary>
-    public delegate void _IScanTaskEvents2_OnFailedEventHandler(int code, string message);
-
-    /// <summary>
-    /// Carries no arguments; nothing in the call says which condition is awaited.
-    /// </summary>
-    public delegate void _IScanTaskEvents2_OnWaitingEventHandler();
     //
     // Summary:
     //     Collects all properties and methods representing events of the _IScanTaskEvents2
     //     interface.
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IScanTaskEvents2), typeof(_IScanTaskEvents2_EventProvider))]
     public interface _IScanTaskEvents2_Event {
         //
         // Summary:
@@ -1132,7 +1087,7 @@ namespace LORDEREL {
         public void Dispose() {
             // Runs the finalizer's cleanup now, then suppresses the finalizer so it does not
             // repeat.
-            Finalize();
+            typeof(_IScanTaskEvents2_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

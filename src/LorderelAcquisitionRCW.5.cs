@@ -155,6 +155,18 @@ namespace LORDEREL
     }
 
 
+    /// <summary>
+    /// Base of the segment interfaces, returned by ISegmentContext.Segment. The type library's
+    /// GUID is not given in this assembly; this one is newly made.
+    /// </summary>
+    [Guid("BDACB2CC-DAFC-4BDE-9E30-933BA70009C0")]
+    [ComImport]
+    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    public interface ISegment
+    {
+    }
+
+
     [Guid("7CF65A20-A444-4037-B36E-C06423D13414")]
     [ComImport]
     [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]

@@ -56,7 +56,7 @@ namespace LORDEREL
         /// Output hands this segment's data to the imaging pipeline as a pipeline source.
         /// </summary>
         [DispId(0x60040000)]
-        Rendario.Imaging.gen.Pipeline.IPipelineSource Output { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Fei.Imaging.gen.Pipeline.IPipelineSource Output { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [Guid("ADC7E253-9165-4E2A-8327-C40DB65CAB61"), TypeLibType((short) 0x10C0), ComImport]
@@ -194,6 +194,15 @@ namespace LORDEREL
     {
         [DispId(0x60010000)]
         double HighestSegmentTemperature { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    }
+
+    /// <summary>
+    /// Base of ITask. The type library's GUID is not given in this assembly; this one is newly
+    /// made.
+    /// </summary>
+    [Guid("FB55891A-4833-45D1-91F3-3501054E122E"), TypeLibType((short) 0x1040), ComImport]
+    public interface ITaskBase
+    {
     }
 
     /// <summary>

@@ -102,6 +102,12 @@ namespace LORDEREL {
       [DispId(0x60040000)]
       [return: MarshalAs(UnmanagedType.Interface)]
       public virtual extern IMultiSegmentStemDetectorContext CreateMultiSegmentContext();
+      public virtual extern event _IMultiSegmentStemDetectorEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+      public virtual extern event _IMultiSegmentStemDetectorEvents_IsEnabledChangedEventHandler IsEnabledChanged;
+      public virtual extern event _IMultiSegmentStemDetectorEvents_InsertionStateChangedEventHandler InsertionStateChanged;
+      public virtual extern event _IMultiSegmentStemDetectorEvents_GainChangedEventHandler GainChanged;
+      public virtual extern event _IMultiSegmentStemDetectorEvents_OffsetChangedEventHandler OffsetChanged;
+      public virtual extern event _IMultiSegmentStemDetectorEvents_CollectionAngleRangeChangedEventHandler CollectionAngleRangeChanged;
     }
 
   /// <summary>
@@ -119,6 +125,7 @@ namespace LORDEREL {
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(0x60020003)]
       public virtual extern void Deactivate();
+      public virtual extern event _INonEmbeddedCameraEvents_OnStateChangedEventHandler OnStateChanged;
     }
 
   /// <summary>
@@ -171,6 +178,8 @@ namespace LORDEREL {
     [DispId(0x60020008)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern ScanTask CreateTask();
+    public virtual extern event _IScanEvents_OnIsAvailableChangedEventHandler OnIsAvailableChanged;
+    public virtual extern event _IScanEvents_OnIdleScanPatternChangedEventHandler OnIdleScanPatternChanged;
     }
 
   /// <summary>
@@ -250,6 +259,12 @@ namespace LORDEREL {
     [DispId(0x6004000e)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void SetScanTransformation([MarshalAs(UnmanagedType.Interface), In] Fei.Common.gen.TransformationMatrix2D pITransformation);
+    public virtual extern event _IScanTaskEvents_OnStateChangedEventHandler OnStateChanged;
+    public virtual extern event _IScanTaskEvents_OnErrorEventHandler OnError;
+    public virtual extern event _IScanTaskEvents_OnScanStateChangedEventHandler OnScanStateChanged;
+    public virtual extern event _IScanTaskEvents2_OnStoppedEventHandler OnStopped;
+    public virtual extern event _IScanTaskEvents2_OnFailedEventHandler OnFailed;
+    public virtual extern event _IScanTaskEvents2_OnWaitingEventHandler OnWaiting;
     }
 
   /// <summary>
@@ -329,6 +344,12 @@ namespace LORDEREL {
       [DispId(0x60030007)]
       [return: MarshalAs(UnmanagedType.Interface)]
       public virtual extern Fei.Common.gen.RangeFloat GetCollectionAngleRange();
+      public virtual extern event _IStemDetectorEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+      public virtual extern event _IStemDetectorEvents_IsEnabledChangedEventHandler IsEnabledChanged;
+      public virtual extern event _IStemDetectorEvents_InsertionStateChangedEventHandler InsertionStateChanged;
+      public virtual extern event _IStemDetectorEvents_GainChangedEventHandler GainChanged;
+      public virtual extern event _IStemDetectorEvents_OffsetChangedEventHandler OffsetChanged;
+      public virtual extern event _IStemDetectorEvents_CollectionAngleRangeChangedEventHandler CollectionAngleRangeChanged;
     }
 
   /// <summary>
@@ -352,6 +373,8 @@ namespace LORDEREL {
       [DispId(0x60030003)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       public virtual extern void SetOffset([In] double newVal);
+      public virtual extern event _IStemDetectorSegmentEvents_GainChangedEventHandler GainChanged;
+      public virtual extern event _IStemDetectorSegmentEvents_OffsetChangedEventHandler OffsetChanged;
     }
 
   /// <summary>
@@ -505,5 +528,9 @@ namespace LORDEREL {
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x60040001)]
     public virtual extern bool IsConnected();
+    public virtual extern event _ISuperXDetectorEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+    public virtual extern event _ISuperXDetectorEvents_IsEnabledChangedEventHandler IsEnabledChanged;
+    public virtual extern event _ISuperXDetectorEvents_InsertionStateChangedEventHandler InsertionStateChanged;
+    public virtual extern event _ISuperXDetectorEvents_ConnectedChangedEventHandler ConnectedChanged;
     }
 }

@@ -219,7 +219,7 @@ namespace LORDEREL
         {
             // Runs the Finalize cleanup now, then suppresses the finalizer so the cleanup does not
             // run a second time from the GC.
-            this.Finalize();
+            typeof(_ICameraAcquisitionAndPreviewTaskEvents2_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -381,11 +381,11 @@ namespace LORDEREL
         }
 
         /// <summary>
-        /// Calls Finalize directly, then suppresses the GC finalizer so it does not repeat.
+        /// Runs Finalize through reflection, then suppresses the GC finalizer so it does not repeat.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_ICameraRecordingTaskEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1028,7 +1028,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_ICameraDetector2Events_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -22,5 +22,6 @@ namespace LORDEREL
         public virtual extern void Enable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743809)]
         public virtual extern void Disable();
+        public virtual extern event _ISuperXGunLensIntensityLimiterEvents_IsEnabledChangedEventHandler IsEnabledChanged;
     }
 }

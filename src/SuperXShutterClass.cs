@@ -19,5 +19,6 @@ namespace LORDEREL
         public virtual extern void Open();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810)]
         public virtual extern void Close();
+        public virtual extern event _ISuperXShutterEvents_StateChangedEventHandler StateChanged;
     }
 }

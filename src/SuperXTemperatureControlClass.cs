@@ -20,5 +20,6 @@ namespace LORDEREL
         public virtual extern void GotoOperationalTemperature();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)]
         public virtual extern void StartDefrosting();
+        public virtual extern event _ISuperXTemperatureControlEvents_StateChangedEventHandler StateChanged;
     }
 }

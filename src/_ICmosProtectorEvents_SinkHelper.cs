@@ -116,7 +116,7 @@ namespace LORDEREL {
         
         public void Dispose()
         {
-            Finalize( );
+            typeof(_ICmosProtectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -248,7 +248,7 @@ namespace LORDEREL {
         
         public void Dispose()
         {
-            Finalize();
+            typeof(_IDetector2Events_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

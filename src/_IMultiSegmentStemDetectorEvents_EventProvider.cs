@@ -408,7 +408,7 @@ namespace LORDEREL
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_IMultiSegmentStemDetectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 

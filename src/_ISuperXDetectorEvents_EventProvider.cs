@@ -221,7 +221,7 @@ namespace LORDEREL {
         /// Runs the finalizer's cleanup now, then suppresses the later finalizer call.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(_ISuperXDetectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -228,6 +228,28 @@ namespace LORDEREL
     }
 
     /// <summary>
+    /// Dose fractionation of a Falcon or direct-detection camera context, passed as an interface
+    /// pointer. The type library's GUID is not given in this assembly; this one is newly made.
+    /// </summary>
+    [Guid("99BA88B5-2255-46D4-A7DD-B9B3EDA9A2E4")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IFractionationType
+    {
+    }
+
+    /// <summary>
+    /// Storage parameters of the dose fractions, passed as an interface pointer. The type
+    /// library's GUID is not given in this assembly; this one is newly made.
+    /// </summary>
+    [Guid("6B35FC65-00E2-4886-ACB9-10D963954523")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface GatanDoseFractionsStorageParameters
+    {
+    }
+
+    /// <summary>
     /// Connection entry point. FNonExtensible means late-bound calls cannot add members at run
     /// time; only Connect and Disconnect exist, with DispIds 2 and 3.
     /// </summary>
@@ -508,6 +530,17 @@ namespace LORDEREL
             [DispId(1)]
             get;
         }
+    }
+
+    /// <summary>
+    /// Base of ICameraRecordingTask. The type library's GUID is not given in this assembly; this
+    /// one is newly made.
+    /// </summary>
+    [ComImport]
+    [Guid("E501643A-CE21-4406-9DBF-DFF9D3E8F35A")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRecordingTask
+    {
     }
 
     /// <summary>
