@@ -5,7 +5,8 @@ namespace LORDEREL
 
     // The other half of each partial event provider: the events of its _Event interface,
     // forwarded to the provider's add_ and remove_ methods where the first half is written with
-    // them.
+    // them, and the finalizer that Dispose runs. The finalizer unadvises every sink still in the
+    // list and releases the connection point; like any finalizer it lets no exception out.
 
     internal sealed partial class _ICameraAcquisitionAndPreviewTaskEvents_EventProvider
     {
@@ -23,6 +24,25 @@ namespace LORDEREL
             add { add_OnError(value); }
             remove { remove_OnError(value); }
         }
+
+        ~_ICameraAcquisitionAndPreviewTaskEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraAcquisitionAndPreviewTaskEvents_SinkHelper aSink = (_ICameraAcquisitionAndPreviewTaskEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ICameraAcquisitionAndPreviewTaskEvents2_EventProvider
@@ -35,6 +55,25 @@ namespace LORDEREL
         event _ICameraAcquisitionAndPreviewTaskEvents2_OnFailedEventHandler _ICameraAcquisitionAndPreviewTaskEvents2_Event.OnFailed {
             add { add_OnFailed(value); }
             remove { remove_OnFailed(value); }
+        }
+
+        ~_ICameraAcquisitionAndPreviewTaskEvents2_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraAcquisitionAndPreviewTaskEvents2_SinkHelper aSink = (_ICameraAcquisitionAndPreviewTaskEvents2_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -74,6 +113,25 @@ namespace LORDEREL
             add { add_Informational(value); }
             remove { remove_Informational(value); }
         }
+
+        ~_ICameraDetector2Events_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraDetector2Events_SinkHelper aSink = (_ICameraDetector2Events_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ICameraRecordingTaskEvents_EventProvider
@@ -81,6 +139,25 @@ namespace LORDEREL
         event _ICameraRecordingTaskEvents_RecordingStateChangedEventHandler _ICameraRecordingTaskEvents_Event.RecordingStateChanged {
             add { add_RecordingStateChanged(value); }
             remove { remove_RecordingStateChanged(value); }
+        }
+
+        ~_ICameraRecordingTaskEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraRecordingTaskEvents_SinkHelper aSink = (_ICameraRecordingTaskEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -95,6 +172,25 @@ namespace LORDEREL
             add { add_OnError(value); }
             remove { remove_OnError(value); }
         }
+
+        ~_ICameraTaskEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraTaskEvents_SinkHelper aSink = (_ICameraTaskEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ICameraTaskEvents2_EventProvider
@@ -108,6 +204,25 @@ namespace LORDEREL
             add { add_OnFailed(value); }
             remove { remove_OnFailed(value); }
         }
+
+        ~_ICameraTaskEvents2_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraTaskEvents2_SinkHelper aSink = (_ICameraTaskEvents2_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ICameraTemperatureControlEvents_EventProvider
@@ -116,6 +231,25 @@ namespace LORDEREL
             add { add_StateChanged(value); }
             remove { remove_StateChanged(value); }
         }
+
+        ~_ICameraTemperatureControlEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICameraTemperatureControlEvents_SinkHelper aSink = (_ICameraTemperatureControlEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ICmosProtectorEvents_EventProvider
@@ -123,6 +257,25 @@ namespace LORDEREL
         event _ICmosProtectorEvents_StateChangedEventHandler _ICmosProtectorEvents_Event.StateChanged {
             add { add_StateChanged(value); }
             remove { remove_StateChanged(value); }
+        }
+
+        ~_ICmosProtectorEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ICmosProtectorEvents_SinkHelper aSink = (_ICmosProtectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -142,6 +295,25 @@ namespace LORDEREL
             add { add_InsertionStateChanged(value); }
             remove { remove_InsertionStateChanged(value); }
         }
+
+        ~_IDetector2Events_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IDetector2Events_SinkHelper aSink = (_IDetector2Events_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _IEdxTaskEvents_EventProvider
@@ -155,6 +327,25 @@ namespace LORDEREL
             add { add_OnError(value); }
             remove { remove_OnError(value); }
         }
+
+        ~_IEdxTaskEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IEdxTaskEvents_SinkHelper aSink = (_IEdxTaskEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _IEdxTaskEvents2_EventProvider
@@ -167,6 +358,25 @@ namespace LORDEREL
         event _IEdxTaskEvents2_OnFailedEventHandler _IEdxTaskEvents2_Event.OnFailed {
             add { add_OnFailed(value); }
             remove { remove_OnFailed(value); }
+        }
+
+        ~_IEdxTaskEvents2_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IEdxTaskEvents2_SinkHelper aSink = (_IEdxTaskEvents2_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -201,6 +411,25 @@ namespace LORDEREL
             add { add_CollectionAngleRangeChanged(value); }
             remove { remove_CollectionAngleRangeChanged(value); }
         }
+
+        ~_IMultiSegmentStemDetectorEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IMultiSegmentStemDetectorEvents_SinkHelper aSink = (_IMultiSegmentStemDetectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _INonEmbeddedCameraEvents_EventProvider
@@ -208,6 +437,25 @@ namespace LORDEREL
         event _INonEmbeddedCameraEvents_OnStateChangedEventHandler _INonEmbeddedCameraEvents_Event.OnStateChanged {
             add { add_OnStateChanged(value); }
             remove { remove_OnStateChanged(value); }
+        }
+
+        ~_INonEmbeddedCameraEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _INonEmbeddedCameraEvents_SinkHelper aSink = (_INonEmbeddedCameraEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -222,6 +470,91 @@ namespace LORDEREL
             add { add_OnIdleScanPatternChanged(value); }
             remove { remove_OnIdleScanPatternChanged(value); }
         }
+
+        ~_IScanEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IScanEvents_SinkHelper aSink = (_IScanEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class _IScanTaskEvents_EventProvider
+    {
+        ~_IScanTaskEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IScanTaskEvents_SinkHelper aSink = (_IScanTaskEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class _IScanTaskEvents2_EventProvider
+    {
+        ~_IScanTaskEvents2_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IScanTaskEvents2_SinkHelper aSink = (_IScanTaskEvents2_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class _IStemDetectorEvents_EventProvider
+    {
+        ~_IStemDetectorEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IStemDetectorEvents_SinkHelper aSink = (_IStemDetectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _IStemDetectorSegmentEvents_EventProvider
@@ -234,6 +567,25 @@ namespace LORDEREL
         event _IStemDetectorSegmentEvents_OffsetChangedEventHandler _IStemDetectorSegmentEvents_Event.OffsetChanged {
             add { add_OffsetChanged(value); }
             remove { remove_OffsetChanged(value); }
+        }
+
+        ~_IStemDetectorSegmentEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _IStemDetectorSegmentEvents_SinkHelper aSink = (_IStemDetectorSegmentEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -258,6 +610,25 @@ namespace LORDEREL
             add { add_ConnectedChanged(value); }
             remove { remove_ConnectedChanged(value); }
         }
+
+        ~_ISuperXDetectorEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ISuperXDetectorEvents_SinkHelper aSink = (_ISuperXDetectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ISuperXGunLensIntensityLimiterEvents_EventProvider
@@ -265,6 +636,25 @@ namespace LORDEREL
         event _ISuperXGunLensIntensityLimiterEvents_IsEnabledChangedEventHandler _ISuperXGunLensIntensityLimiterEvents_Event.IsEnabledChanged {
             add { add_IsEnabledChanged(value); }
             remove { remove_IsEnabledChanged(value); }
+        }
+
+        ~_ISuperXGunLensIntensityLimiterEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ISuperXGunLensIntensityLimiterEvents_SinkHelper aSink = (_ISuperXGunLensIntensityLimiterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -274,6 +664,25 @@ namespace LORDEREL
             add { add_Intervened(value); }
             remove { remove_Intervened(value); }
         }
+
+        ~_ISuperXProtectorEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ISuperXProtectorEvents_SinkHelper aSink = (_ISuperXProtectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ISuperXShutterEvents_EventProvider
@@ -282,6 +691,25 @@ namespace LORDEREL
             add { add_StateChanged(value); }
             remove { remove_StateChanged(value); }
         }
+
+        ~_ISuperXShutterEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ISuperXShutterEvents_SinkHelper aSink = (_ISuperXShutterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class _ISuperXTemperatureControlEvents_EventProvider
@@ -289,6 +717,25 @@ namespace LORDEREL
         event _ISuperXTemperatureControlEvents_StateChangedEventHandler _ISuperXTemperatureControlEvents_Event.StateChanged {
             add { add_StateChanged(value); }
             remove { remove_StateChanged(value); }
+        }
+
+        ~_ISuperXTemperatureControlEvents_EventProvider() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < nCount; i++) {
+                        _ISuperXTemperatureControlEvents_SinkHelper aSink = (_ISuperXTemperatureControlEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
