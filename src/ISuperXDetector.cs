@@ -15,6 +15,23 @@ namespace LORDEREL
     [ComImport()]
     public interface ISuperXDetector : IEdxDetector2
     {
+        [DispId(1610743808)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610743808)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1610743809)]
+        Guid Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610743809)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610743810)]
         bool IsRetractable();
@@ -71,6 +88,65 @@ namespace LORDEREL
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610743822)]
         void Disable();
+        
+        [DispId(1610809344)]
+        int[] BinCounts
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809344)]
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_INT)]
+            get;
+        }
+        
+        [DispId(1610809345)]
+        double[] ShapingTimes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809345)]
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+            get;
+        }
+        
+        [DispId(1610809346)]
+        double[] Dispersions
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809346)]
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+            get;
+        }
+        
+        [DispId(1610809347)]
+        double DeadTimeFraction
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809347)]
+            get;
+        }
+        
+        [DispId(1610809348)]
+        int InputCountRate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809348)]
+            get;
+        }
+        
+        [DispId(1610809349)]
+        int OutputCountRate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809349)]
+            get;
+        }
+        
+        [DispId(1610809350)]
+        double ShapingTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610809350)]
+            get;
+        }
         
         /// <summary>
         /// DispId 1610809351 belongs to the base interface group, so CreateTask must keep this

@@ -469,6 +469,19 @@ namespace LORDEREL {
   [ComSourceInterfaces(typeof(_ISuperXDetectorEvents))]
   [Guid("8CE26A3D-4164-4A8D-A9F8-5DE80940734C")]
   public class SuperXDetectorClass : ISuperXDetector, SuperXDetector, _ISuperXDetectorEvents_Event {
+    [DispId(0x60020000)]
+    public virtual extern string Name {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60020000)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
+    [DispId(0x60020001)]
+    public virtual extern Guid Type {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60020001)]
+      get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x60020002)]
     public virtual extern bool IsRetractable();
@@ -509,6 +522,51 @@ namespace LORDEREL {
     [DispId(0x6002000e)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void Disable();
+    [DispId(0x60030000)]
+    public virtual extern int[] BinCounts {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030000)]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_INT)]
+      get;
+    }
+    [DispId(0x60030001)]
+    public virtual extern double[] ShapingTimes {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030001)]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+      get;
+    }
+    [DispId(0x60030002)]
+    public virtual extern double[] Dispersions {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030002)]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+      get;
+    }
+    [DispId(0x60030003)]
+    public virtual extern double DeadTimeFraction {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030003)]
+      get;
+    }
+    [DispId(0x60030004)]
+    public virtual extern int InputCountRate {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030004)]
+      get;
+    }
+    [DispId(0x60030005)]
+    public virtual extern int OutputCountRate {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030005)]
+      get;
+    }
+    [DispId(0x60030006)]
+    public virtual extern double ShapingTime {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [DispId(0x60030006)]
+      get;
+    }
     /// <summary>
     /// CreateTask sits at 0x60030007, while CreateContext is at 0x60040000. This is the reverse of
     /// the STEM detector, where CreateContext is 0x60030000.

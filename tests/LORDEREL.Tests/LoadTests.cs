@@ -41,5 +41,17 @@ namespace LORDEREL.Tests
             Assert.Throws<DllNotFoundException>(() => new Ceta());
             Assert.Throws<DllNotFoundException>(() => new LorderelConnection());
         }
+
+        [Fact]
+        public void SuperXDetectorMembersSitInTheSlotsOfTheNativeLayout()
+        {
+            // ISuperXG2Detector restates the whole layout it extends, so each member of
+            // ISuperXDetector must be called through the same vtable slot there.
+            foreach (MethodInfo method in typeof(ISuperXDetector).GetMethods())
+            {
+                MethodInfo restated = typeof(ISuperXG2Detector).GetMethod(method.Name);
+                Assert.Equal(Marshal.GetComSlotForMethodInfo(restated), Marshal.GetComSlotForMethodInfo(method));
+            }
+        }
     }
 }
