@@ -92,7 +92,7 @@ namespace LORDEREL {
                         165,
                         150});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref aGuid, out pCPOut);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            m_ConnectionPoint = pCPOut;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     

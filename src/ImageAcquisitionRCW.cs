@@ -90,7 +90,7 @@ namespace LORDEREL {
                         30,
                         120});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref aGuid, out pCPOut);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            m_ConnectionPoint = pCPOut;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     
@@ -283,7 +283,7 @@ namespace LORDEREL {
                         234,
                         199});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref aGuid, out pCPOut);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            m_ConnectionPoint = pCPOut;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     

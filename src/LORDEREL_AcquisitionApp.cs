@@ -21,7 +21,7 @@ namespace LORDEREL
         {
             // The delegate is null until the provider sets it after Advise, and a call in that gap
             // is dropped.
-            if ((Delegate)this.m_StateChangedDelegate != (Delegate)null)
+            if (this.m_StateChangedDelegate != null)
                 this.m_StateChangedDelegate(state);
         }
 
@@ -29,7 +29,7 @@ namespace LORDEREL
         {
             // The cookie stays 0 until Advise returns the real one.
             this.m_dwCookie = 0;
-            this.m_StateChangedDelegate = (_ISuperXShutterEvents_StateChangedEventHandler)null;
+            this.m_StateChangedDelegate = null;
         }
     }
 
@@ -43,32 +43,32 @@ namespace LORDEREL
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             // The interface ID must match the outgoing interface the sink helper implements.
             // FindConnectionPoint reports any failing HRESULT as an exception.
             Guid riid = new Guid(new byte[16]
             {
-        (byte) 72,
-        (byte) 217,
-        (byte) 117,
-        (byte) 69,
-        (byte) 106,
-        (byte) 201,
-        (byte) 97,
-        (byte) 65,
-        (byte) 184,
-        (byte) 154,
-        (byte) 14,
-        (byte) 173,
-        (byte) 107,
-        (byte) 68,
-        (byte) 241,
-        (byte) 201
+        72,
+        217,
+        117,
+        69,
+        106,
+        201,
+        97,
+        65,
+        184,
+        154,
+        14,
+        173,
+        107,
+        68,
+        241,
+        201
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
             // The fields are assigned only after FindConnectionPoint returns. If it throws, the
             // connection point stays null and the next add tries Init again.
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -90,12 +90,12 @@ namespace LORDEREL
                 int pdwCookie = 0;
                 // The sink is advised before its delegate is set. An event that arrives in between
                 // reaches a null delegate and is dropped by the sink's null check.
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 // The cookie is the only key Unadvise accepts, so it has to be stored with the
                 // sink.
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_StateChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -113,7 +113,7 @@ namespace LORDEREL
                     _ISuperXShutterEvents_SinkHelper aEventSinkHelper = (_ISuperXShutterEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Delegate.Equals compares target and method. A newly created delegate for the
                     // same method on the same object therefore finds the sink registered earlier.
-                    if (aEventSinkHelper.m_StateChangedDelegate != null && aEventSinkHelper.m_StateChangedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_StateChangedDelegate != null && aEventSinkHelper.m_StateChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -124,9 +124,9 @@ namespace LORDEREL
                         {
                             // Releasing the connection point and clearing both fields returns the
                             // provider to its unconnected state, so a later add runs Init again.
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         // Only the first matching sink is removed per call, and the loop never
@@ -147,7 +147,7 @@ namespace LORDEREL
             // Keeps only a weak reference, with no resurrection tracking, so the provider does not
             // keep the event source alive. Casting here makes a source that is not a connection
             // point container fail at construction rather than at the first subscription.
-            this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace LORDEREL
             // Suppressing finalization after the explicit call keeps the runtime from running the
             // finalizer a second time.
             typeof(_ISuperXShutterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 
@@ -176,15 +176,14 @@ namespace LORDEREL
 
         public void IsEnabledChanged(bool isEnabled)
         {
-            if ((Delegate)this.m_IsEnabledChangedDelegate != (Delegate)null)
+            if (this.m_IsEnabledChangedDelegate != null)
                 this.m_IsEnabledChangedDelegate(isEnabled);
         }
 
         internal _ISuperXGunLensIntensityLimiterEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_IsEnabledChangedDelegate =
-              (_ISuperXGunLensIntensityLimiterEvents_IsEnabledChangedEventHandler)null;
+            this.m_IsEnabledChangedDelegate = null;
         }
     }
 
@@ -204,28 +203,28 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = new Guid(new byte[16]
             {
-        (byte) 17,
-        (byte) 247,
-        (byte) 123,
-        (byte) 35,
-        (byte) 148,
-        (byte) 117,
-        (byte) 151,
-        (byte) 78,
-        (byte) 179,
-        (byte) 240,
-        (byte) 212,
-        (byte) 19,
-        (byte) 56,
-        (byte) 164,
-        (byte) 193,
-        (byte) 69
+        17,
+        247,
+        123,
+        35,
+        148,
+        117,
+        151,
+        78,
+        179,
+        240,
+        212,
+        19,
+        56,
+        164,
+        193,
+        69
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -241,10 +240,10 @@ namespace LORDEREL
                     this.Init();
                 _ISuperXGunLensIntensityLimiterEvents_SinkHelper eventSinkHelper = new _ISuperXGunLensIntensityLimiterEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_IsEnabledChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -265,15 +264,15 @@ namespace LORDEREL
                     _ISuperXGunLensIntensityLimiterEvents_SinkHelper aEventSinkHelper
                       = (_ISuperXGunLensIntensityLimiterEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Only the first sink whose delegate equals the handler is removed.
-                    if (aEventSinkHelper.m_IsEnabledChangedDelegate != null && aEventSinkHelper.m_IsEnabledChangedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_IsEnabledChangedDelegate != null && aEventSinkHelper.m_IsEnabledChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         break;
@@ -290,7 +289,7 @@ namespace LORDEREL
         public _ISuperXGunLensIntensityLimiterEvents_EventProvider(object source)
         {
             // The weak reference does not keep the source alive.
-            this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
         }
 
         /// <summary>
@@ -299,7 +298,7 @@ namespace LORDEREL
         public void Dispose()
         {
             typeof(_ISuperXGunLensIntensityLimiterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 
@@ -318,14 +317,14 @@ namespace LORDEREL
         public void Intervened(SuperXProtectorAction action)
         {
             // Events that arrive before the delegate is set are dropped.
-            if ((Delegate)this.m_IntervenedDelegate != (Delegate)null)
+            if (this.m_IntervenedDelegate != null)
                 this.m_IntervenedDelegate(action);
         }
 
         internal _ISuperXProtectorEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_IntervenedDelegate = (_ISuperXProtectorEvents_IntervenedEventHandler)null;
+            this.m_IntervenedDelegate = null;
         }
     }
 
@@ -343,28 +342,28 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = new Guid(new byte[16]
             {
-        (byte) 42,
-        (byte) 211,
-        (byte) 248,
-        (byte) 11,
-        (byte) 76,
-        (byte) 138,
-        (byte) 16,
-        (byte) 68,
-        (byte) 136,
-        (byte) 11,
-        (byte) 41,
-        (byte) 0,
-        (byte) 123,
-        (byte) 216,
-        (byte) 156,
-        (byte) 191
+        42,
+        211,
+        248,
+        11,
+        76,
+        138,
+        16,
+        68,
+        136,
+        11,
+        41,
+        0,
+        123,
+        216,
+        156,
+        191
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -380,10 +379,10 @@ namespace LORDEREL
                     this.Init();
                 _ISuperXProtectorEvents_SinkHelper eventSinkHelper = new _ISuperXProtectorEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_IntervenedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -400,7 +399,7 @@ namespace LORDEREL
                 for (int index = 0; index < count; ++index)
                 {
                     _ISuperXProtectorEvents_SinkHelper aEventSinkHelper = (_ISuperXProtectorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (aEventSinkHelper.m_IntervenedDelegate != null && aEventSinkHelper.m_IntervenedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_IntervenedDelegate != null && aEventSinkHelper.m_IntervenedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -408,9 +407,9 @@ namespace LORDEREL
                         // the connection can be released.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         break;
@@ -426,7 +425,7 @@ namespace LORDEREL
         /// </param>
         public _ISuperXProtectorEvents_EventProvider(object source)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
         }
 
         /// <summary>
@@ -435,7 +434,7 @@ namespace LORDEREL
         public void Dispose()
         {
             typeof(_ISuperXProtectorEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 
@@ -453,14 +452,14 @@ namespace LORDEREL
 
         public void StateChanged(SuperXTemperatureControlState state)
         {
-            if ((Delegate)this.m_StateChangedDelegate != (Delegate)null)
+            if (this.m_StateChangedDelegate != null)
                 this.m_StateChangedDelegate(state);
         }
 
         internal _ISuperXTemperatureControlEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_StateChangedDelegate = (_ISuperXTemperatureControlEvents_StateChangedEventHandler)null;
+            this.m_StateChangedDelegate = null;
         }
     }
 
@@ -477,28 +476,28 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = new Guid(new byte[16]
             {
-        (byte) 21,
-        (byte) 141,
-        (byte) 39,
-        (byte) 33,
-        (byte) 40,
-        (byte) 79,
-        (byte) 0,
-        (byte) 76,
-        (byte) 143,
-        (byte) 19,
-        (byte) 194,
-        (byte) 229,
-        (byte) 57,
-        (byte) 158,
-        (byte) 226,
-        (byte) 168
+        21,
+        141,
+        39,
+        33,
+        40,
+        79,
+        0,
+        76,
+        143,
+        19,
+        194,
+        229,
+        57,
+        158,
+        226,
+        168
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -513,10 +512,10 @@ namespace LORDEREL
                     this.Init();
                 _ISuperXTemperatureControlEvents_SinkHelper eventSinkHelper = new _ISuperXTemperatureControlEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_StateChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -534,15 +533,15 @@ namespace LORDEREL
                 for (int index = 0; index < count; ++index)
                 {
                     _ISuperXTemperatureControlEvents_SinkHelper aEventSinkHelper = (_ISuperXTemperatureControlEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (aEventSinkHelper.m_StateChangedDelegate != null && aEventSinkHelper.m_StateChangedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_StateChangedDelegate != null && aEventSinkHelper.m_StateChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         break;
@@ -558,7 +557,7 @@ namespace LORDEREL
         /// </param>
         public _ISuperXTemperatureControlEvents_EventProvider(object source)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
         }
 
         /// <summary>
@@ -567,7 +566,7 @@ namespace LORDEREL
         public void Dispose()
         {
             typeof(_ISuperXTemperatureControlEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 
@@ -593,21 +592,21 @@ namespace LORDEREL
         /// </summary>
         public void GainChanged(double gain)
         {
-            if ((Delegate)this.m_GainChangedDelegate != (Delegate)null)
+            if (this.m_GainChangedDelegate != null)
                 this.m_GainChangedDelegate(gain);
         }
 
         public void OffsetChanged(double offset)
         {
-            if ((Delegate)this.m_OffsetChangedDelegate != (Delegate)null)
+            if (this.m_OffsetChangedDelegate != null)
                 this.m_OffsetChangedDelegate(offset);
         }
 
         internal _IStemDetectorSegmentEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_GainChangedDelegate = (_IStemDetectorSegmentEvents_GainChangedEventHandler)null;
-            this.m_OffsetChangedDelegate = (_IStemDetectorSegmentEvents_OffsetChangedEventHandler)null;
+            this.m_GainChangedDelegate = null;
+            this.m_OffsetChangedDelegate = null;
         }
     }
 
@@ -622,28 +621,28 @@ namespace LORDEREL
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = new Guid(new byte[16]
             {
-        (byte) 165,
-        (byte) 202,
-        (byte) 169,
-        (byte) 219,
-        (byte) 135,
-        (byte) 163,
-        (byte) 23,
-        (byte) 72,
-        (byte) 171,
-        (byte) 47,
-        (byte) 16,
-        (byte) 155,
-        (byte) 179,
-        (byte) 237,
-        (byte) 95,
-        (byte) 117
+        165,
+        202,
+        169,
+        219,
+        135,
+        163,
+        23,
+        72,
+        171,
+        47,
+        16,
+        155,
+        179,
+        237,
+        95,
+        117
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -659,10 +658,10 @@ namespace LORDEREL
                     this.Init();
                 _IStemDetectorSegmentEvents_SinkHelper eventSinkHelper = new _IStemDetectorSegmentEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_GainChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -681,7 +680,7 @@ namespace LORDEREL
                 for (int index = 0; index < count; ++index)
                 {
                     _IStemDetectorSegmentEvents_SinkHelper aEventSinkHelper = (_IStemDetectorSegmentEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (aEventSinkHelper.m_GainChangedDelegate != null && aEventSinkHelper.m_GainChangedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_GainChangedDelegate != null && aEventSinkHelper.m_GainChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -689,9 +688,9 @@ namespace LORDEREL
                         // released only when the list empties, whichever kind the last sink was.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         break;
@@ -712,10 +711,10 @@ namespace LORDEREL
                     this.Init();
                 _IStemDetectorSegmentEvents_SinkHelper eventSinkHelper = new _IStemDetectorSegmentEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out pdwCookie);
                 eventSinkHelper.m_dwCookie = pdwCookie;
                 eventSinkHelper.m_OffsetChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
 
@@ -734,15 +733,15 @@ namespace LORDEREL
                 for (int index = 0; index < count; ++index)
                 {
                     _IStemDetectorSegmentEvents_SinkHelper aEventSinkHelper = (_IStemDetectorSegmentEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (aEventSinkHelper.m_OffsetChangedDelegate != null && aEventSinkHelper.m_OffsetChangedDelegate.Equals((object)handler))
+                    if (aEventSinkHelper.m_OffsetChangedDelegate != null && aEventSinkHelper.m_OffsetChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                             break;
                         }
                         break;
@@ -758,7 +757,7 @@ namespace LORDEREL
         /// </param>
         public _IStemDetectorSegmentEvents_EventProvider(object source)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source, false);
         }
 
         /// <summary>
@@ -767,7 +766,7 @@ namespace LORDEREL
         public void Dispose()
         {
             typeof(_IStemDetectorSegmentEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 
@@ -802,31 +801,31 @@ namespace LORDEREL
 
         public void IsAvailableChanged(bool isAvailable)
         {
-            if ((Delegate)this.m_IsAvailableChangedDelegate != (Delegate)null)
+            if (this.m_IsAvailableChangedDelegate != null)
                 this.m_IsAvailableChangedDelegate(isAvailable);
         }
 
         public void IsEnabledChanged(bool isEnabled)
         {
-            if ((Delegate)this.m_IsEnabledChangedDelegate != (Delegate)null)
+            if (this.m_IsEnabledChangedDelegate != null)
                 this.m_IsEnabledChangedDelegate(isEnabled);
         }
 
         public void InsertionStateChanged(DetectorInsertionState state)
         {
-            if ((Delegate)this.m_InsertionStateChangedDelegate != (Delegate)null)
+            if (this.m_InsertionStateChangedDelegate != null)
                 this.m_InsertionStateChangedDelegate(state);
         }
 
         public void GainChanged(double gain)
         {
-            if ((Delegate)this.m_GainChangedDelegate != (Delegate)null)
+            if (this.m_GainChangedDelegate != null)
                 this.m_GainChangedDelegate(gain);
         }
 
         public void OffsetChanged(double offset)
         {
-            if ((Delegate)this.m_OffsetChangedDelegate != (Delegate)null)
+            if (this.m_OffsetChangedDelegate != null)
                 this.m_OffsetChangedDelegate(offset);
         }
 
@@ -835,7 +834,7 @@ namespace LORDEREL
         /// </summary>
         public void CollectionAngleRangeChanged(Fei.Common.gen.RangeFloat range)
         {
-            if ((Delegate)this.m_CollectionAngleRangeChangedDelegate != (Delegate)null)
+            if (this.m_CollectionAngleRangeChangedDelegate != null)
                 this.m_CollectionAngleRangeChangedDelegate(range);
         }
 
@@ -845,12 +844,12 @@ namespace LORDEREL
         internal _IMultiSegmentStemDetectorEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_IsAvailableChangedDelegate = (_IMultiSegmentStemDetectorEvents_IsAvailableChangedEventHandler)null;
-            this.m_IsEnabledChangedDelegate = (_IMultiSegmentStemDetectorEvents_IsEnabledChangedEventHandler)null;
-            this.m_InsertionStateChangedDelegate = (_IMultiSegmentStemDetectorEvents_InsertionStateChangedEventHandler)null;
-            this.m_GainChangedDelegate = (_IMultiSegmentStemDetectorEvents_GainChangedEventHandler)null;
-            this.m_OffsetChangedDelegate = (_IMultiSegmentStemDetectorEvents_OffsetChangedEventHandler)null;
-            this.m_CollectionAngleRangeChangedDelegate = (_IMultiSegmentStemDetectorEvents_CollectionAngleRangeChangedEventHandler)null;
+            this.m_IsAvailableChangedDelegate = null;
+            this.m_IsEnabledChangedDelegate = null;
+            this.m_InsertionStateChangedDelegate = null;
+            this.m_GainChangedDelegate = null;
+            this.m_OffsetChangedDelegate = null;
+            this.m_CollectionAngleRangeChangedDelegate = null;
         }
     }
 }

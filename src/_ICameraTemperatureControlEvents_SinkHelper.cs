@@ -49,8 +49,7 @@ namespace LORDEREL {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid guid = new System.Guid(new byte[] { 164, 58, 101, 128, 65, 212, 207, 70, 173, 233, 175, 176, 94, 243, 211, 224 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(
-      pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     
@@ -67,7 +66,7 @@ namespace LORDEREL {
                 // One Advise per handler, so duplicate adds give duplicate notifications and need
                 // matching removals.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = ((int)(cookie));
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_StateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -47,8 +47,7 @@ namespace LORDEREL {
             // The GUID selects the outgoing event interface on the container.
             System.Guid guid = new System.Guid(new byte[] { 80, 200, 114, 187, 4, 100, 215, 73, 184, 20, 248, 252, 24, 147, 88, 201 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(
-            pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -65,7 +64,7 @@ namespace LORDEREL {
                 // A new sink and Advise for every add, so adding one handler twice yields two
                 // connections.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = ((int)(cookie));
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_StateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -64,8 +64,7 @@ namespace LORDEREL {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid guid = new System.Guid(new byte[] { 199, 90, 95, 183, 80, 117, 47, 68, 183, 168, 150, 77, 36, 36, 60, 233 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(
-            pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     
@@ -80,7 +79,7 @@ namespace LORDEREL {
                 global::LORDEREL._IDetector2Events_SinkHelper sinkHelper = new global::LORDEREL._IDetector2Events_SinkHelper();
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = ((int)(cookie));
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_IsAvailableChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -139,7 +138,7 @@ namespace LORDEREL {
                 global::LORDEREL._IDetector2Events_SinkHelper sinkHelper = new global::LORDEREL._IDetector2Events_SinkHelper();
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = ((int)(cookie));
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_IsEnabledChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -195,7 +194,7 @@ namespace LORDEREL {
                 global::LORDEREL._IDetector2Events_SinkHelper sinkHelper = new global::LORDEREL._IDetector2Events_SinkHelper();
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = ((int)(cookie));
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_InsertionStateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -28,7 +28,7 @@ namespace LORDEREL
                                                 0x63, 0xEA, 0xAD});
 
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -24,7 +24,7 @@ namespace LORDEREL {
             // Find the source's connection point
             Guid guid = new Guid(new byte[]{212, 4, 118, 69, 235, 143, 125, 71, 149, 2, 233, 175, 65, 139, 193, 57});
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             // The list and the connection point are created and cleared together, so a null
             // connection point means no sink is advised.
             m_aEventSinkHelpers = new ArrayList();
@@ -48,7 +48,7 @@ namespace LORDEREL {
                 // notified twice and must be removed twice.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie from Advise is the only key Unadvise accepts for this connection.
-                helper.m_dwCookie = (int) cookie;
+                helper.m_dwCookie = cookie;
                 helper.m_OnStateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
