@@ -8,7 +8,7 @@ namespace LORDEREL {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5C857312-3F66-40FD-8B68-A03235D412D0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICameraTask : LORDEREL.ITask {
         
         /// <summary>
@@ -60,7 +60,7 @@ namespace LORDEREL {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("OnStopped")]
     [System.Runtime.InteropServices.GuidAttribute("82A90A34-30D2-44AF-A983-D518C0DDD76F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(400)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICameraTaskEvents2Vtbl : LORDEREL.ITaskEvents2Vtbl {
         
@@ -87,7 +87,7 @@ namespace LORDEREL {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4762C098-A713-4795-95B0-C14B82F1256B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(400)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Reflection.DefaultMemberAttribute("OnStateChanged")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICameraTaskEventsVtbl : LORDEREL.ITaskEventsVtbl {
@@ -115,7 +115,7 @@ namespace LORDEREL {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("55CF8ECE-A83B-47DA-82B0-5D60711901B3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICeta : LORDEREL.ICameraDetector2 {
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace LORDEREL {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3EF525E5-B2F3-414E-B57B-3959F0EB26BD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICeta2 : LORDEREL.ICeta {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace LORDEREL
     /// </summary>
     [ComImport]
     [Guid("6181BD77-8B0C-47C3-B87D-1335DB35717E")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScanTask : ITask
     {
         /// <summary>
@@ -73,7 +73,7 @@ namespace LORDEREL
     /// so slot order is the only thing that binds a call to a method.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FHidden))]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [DefaultMember("OnStopped")]
     [Guid("A441BB97-A76F-4D7A-81B4-91FCBAE13892")]
@@ -101,7 +101,7 @@ namespace LORDEREL
     [Guid("E88587B8-7D77-4F2D-A54D-1E796DD8E0FB")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [DefaultMember("OnStateChanged")]
-    [TypeLibType((short) (TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FHidden))]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FHidden)]
     public interface IScanTaskEventsVtbl : ITaskEventsVtbl
     {
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -114,7 +114,7 @@ namespace LORDEREL
 
     [ComImport]
     [Guid("FE05CBA8-2DCC-49BF-8AE4-A5A274868264")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScanningDetectorContext : IDetectorContext
     {
         [DispId(0x60020000)]
@@ -126,7 +126,7 @@ namespace LORDEREL
 
     [Guid("2E13586C-E0A0-468A-9EF4-3620D24FE487")]
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScanningDetectorContextCollection : IEnumerable
     {
         /// <summary>
@@ -161,7 +161,7 @@ namespace LORDEREL
     /// </summary>
     [Guid("BDACB2CC-DAFC-4BDE-9E30-933BA70009C0")]
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface ISegment
     {
     }
@@ -169,7 +169,7 @@ namespace LORDEREL
 
     [Guid("7CF65A20-A444-4037-B36E-C06423D13414")]
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface ISegmentContext
     {
         [DispId(0x60020000)]
@@ -179,7 +179,7 @@ namespace LORDEREL
 
     [ComImport]
     [Guid("49E26A39-E137-4FBE-AC4B-FDBCB11FB5E8")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISize2DIntCollection : IEnumerable
     {
         /// <summary>
@@ -267,7 +267,7 @@ namespace LORDEREL
 
 
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [Guid("EFC70873-D506-457E-8E86-03A3CC502A6C")]
     public interface IStemDetectorCollection : IEnumerable
     {
@@ -286,7 +286,7 @@ namespace LORDEREL
 
 
     [Guid("3D17C974-38F0-4735-BE67-1D9A893F5448")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IStemDetectorContext : IScanningDetectorContext
     {
@@ -314,7 +314,7 @@ namespace LORDEREL
 
     [ComImport]
     [Guid("20A6B053-7FCA-42CB-A495-9EF2024A6F7C")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface IStemDetectorGeometry
     {
         /// <summary>
@@ -353,7 +353,7 @@ namespace LORDEREL
 
 
     [ComImport]
-    [TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("EB848C11-1183-43C2-BF37-7BC8C8265FBA")]
     public interface IStemDetectorSegmentCollection : IEnumerable
     {

@@ -12,7 +12,7 @@ namespace LORDEREL
     /// not carry its base's slots into its own vtable; the declaration order here must match the
     /// native layout.
     /// </summary>
-    [Guid("D704550A-77C7-4293-A7D5-075C7E34B61E"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("D704550A-77C7-4293-A7D5-075C7E34B61E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXG2Segment : ISuperXSegment
     {
         [DispId(0x60020000)]
@@ -41,7 +41,7 @@ namespace LORDEREL
     /// As with the segment interface, inherited members are repeated in native order ahead of
     /// Output.
     /// </summary>
-    [Guid("CAD7A702-D291-48BD-8FA0-82C78AF02263"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("CAD7A702-D291-48BD-8FA0-82C78AF02263"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXG2SegmentContext : ISuperXSegmentContext
     {
         [DispId(0x60020000)]
@@ -59,7 +59,7 @@ namespace LORDEREL
         Fei.Imaging.gen.Pipeline.IPipelineSource Output { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [Guid("ADC7E253-9165-4E2A-8327-C40DB65CAB61"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("ADC7E253-9165-4E2A-8327-C40DB65CAB61"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXG2SegmentContextCollection : IEnumerable
     {
         /// <summary>
@@ -79,7 +79,7 @@ namespace LORDEREL
         int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] get; }
     }
 
-    [Guid("10DD209E-36F0-4213-B339-412D39A6FF17"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("10DD209E-36F0-4213-B339-412D39A6FF17"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXGunLensIntensityLimiter
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020000)]
@@ -88,7 +88,7 @@ namespace LORDEREL
         void Disable();
     }
 
-    [Guid("8DF03ED4-2451-47FE-89E7-F50C0AC244E2"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("8DF03ED4-2451-47FE-89E7-F50C0AC244E2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXSegment : ISegment
     {
         [DispId(0x60020000)]
@@ -107,7 +107,7 @@ namespace LORDEREL
         double DeadTimeFraction { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030005)] get; }
     }
 
-    [Guid("7F1B1BF7-AE24-4734-9F22-3AB60A841579"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("7F1B1BF7-AE24-4734-9F22-3AB60A841579"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXSegmentCalibration
     {
         /// <summary>
@@ -126,7 +126,7 @@ namespace LORDEREL
     /// Unlike the other collections, this interface is declared with type-library flags 0x1040
     /// rather than 0x10C0.
     /// </summary>
-    [Guid("1B6CAA8C-4E22-43BE-8181-B237EC1BC47A"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("1B6CAA8C-4E22-43BE-8181-B237EC1BC47A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXSegmentCollection : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
@@ -138,7 +138,7 @@ namespace LORDEREL
         int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] get; }
     }
 
-    [Guid("6A6A7CEA-76D1-44EA-B9A6-B4E85642D13C"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("6A6A7CEA-76D1-44EA-B9A6-B4E85642D13C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXSegmentContext : ISegmentContext
     {
         [DispId(0x60020000)]
@@ -151,7 +151,7 @@ namespace LORDEREL
         void Disable();
     }
 
-    [Guid("2E7E5691-6FE8-49B1-892C-44A4664A1E45"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("2E7E5691-6FE8-49B1-892C-44A4664A1E45"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXSegmentContextCollection : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
@@ -163,7 +163,7 @@ namespace LORDEREL
         int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] get; }
     }
 
-    [Guid("DD2CE3CB-926C-480B-8FE4-7D1994007EE5"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("DD2CE3CB-926C-480B-8FE4-7D1994007EE5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXShutter
     {
         /// <summary>
@@ -176,7 +176,7 @@ namespace LORDEREL
         void Close();
     }
 
-    [Guid("26FC6F7B-2052-4BBB-8079-13DE0E9D0002"), TypeLibType((short) 0x10C0), ComImport]
+    [Guid("26FC6F7B-2052-4BBB-8079-13DE0E9D0002"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISuperXTemperatureControl
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020003)]
@@ -189,7 +189,7 @@ namespace LORDEREL
     /// Declared with an IUnknown-based layout, so HighestSegmentTemperature is reached through the
     /// vtable only; the DispId has no effect on calls made through this declaration.
     /// </summary>
-    [Guid("BE6C2C32-5753-48CE-80C6-4B3EBD4A5B81"), InterfaceType((short) 1), TypeLibType((short) 0x180), ComImport]
+    [Guid("BE6C2C32-5753-48CE-80C6-4B3EBD4A5B81"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation), ComImport]
     public interface ISuperXTemperatureControlService
     {
         [DispId(0x60010000)]
@@ -200,7 +200,7 @@ namespace LORDEREL
     /// Base of ITask. The type library's GUID is not given in this assembly; this one is newly
     /// made.
     /// </summary>
-    [Guid("FB55891A-4833-45D1-91F3-3501054E122E"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("FB55891A-4833-45D1-91F3-3501054E122E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ITaskBase
     {
     }
@@ -209,7 +209,7 @@ namespace LORDEREL
     /// Members are redeclared after those of ITaskBase in vtable order; inserting a member here
     /// shifts every later slot.
     /// </summary>
-    [Guid("B62C5EB9-0309-4907-81CE-F6CB9AE298AD"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("B62C5EB9-0309-4907-81CE-F6CB9AE298AD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ITask : ITaskBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030001)]
@@ -227,7 +227,7 @@ namespace LORDEREL
         void Wait();
     }
 
-    [Guid("A5F772BE-9B14-477D-911C-3836589064CB"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("A5F772BE-9B14-477D-911C-3836589064CB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ITaskCollection : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
@@ -307,7 +307,7 @@ namespace LORDEREL
     /// Runtime-callable wrapper class; the extern methods have no managed body and are dispatched
     /// to the COM object, so their DispIds must match the coclass.
     /// </summary>
-    [Guid("BCECEFA8-A442-44FE-B14A-2DB042514909"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("BCECEFA8-A442-44FE-B14A-2DB042514909"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class LorderelConnectionClass : ILorderelConnection, LorderelConnection
     {
         // Methods
