@@ -60,15 +60,15 @@ namespace LORDEREL {
         private void Init() {
             // Init is only called from the add accessors while they hold the lock, so two first
             // adds cannot both look up the connection point.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint _oTemp_ConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // IID of the outgoing event interface. FindConnectionPoint matches on it, so it must
             // equal the source interface the COM object exposes.
-            System.Guid _TempGuid = new System.Guid(new byte[] { 126, 155, 143, 54, 171, 34,
+            System.Guid guid = new System.Guid(new byte[] { 126, 155, 143, 54, 171, 34,
                             177, 64, 174, 8, 201, 114, 51, 207, 133, 7 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
                             (m_wkConnectionPointContainer.Target))
-                            .FindConnectionPoint(ref _TempGuid, out _oTemp_ConnectionPoint);
-            m_ConnectionPoint = _oTemp_ConnectionPoint;
+                            .FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh empty list on every lookup. All sinks from before a release were already
             // unadvised.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -116,8 +116,8 @@ namespace LORDEREL {
                     // Null before any add and after the last remove. Removing then does nothing,
                     // as does removing a handler that was never added.
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -137,7 +137,7 @@ namespace LORDEREL {
                                 // the list has just become empty. The list is shared by all six
                                 // events, so this branch runs only when the last handler of any
                                 // event goes, not the last handler of this one.
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     // Unadvise has already run for this sink, so no advised sinks
                                     // remain when the connection point is released. Clearing both
                                     // fields afterwards sends the next add back through Init for a
@@ -189,8 +189,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -199,7 +199,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -246,8 +246,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -256,7 +256,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -300,8 +300,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -310,7 +310,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -354,8 +354,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -364,7 +364,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -411,8 +411,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IStemDetectorEvents_SinkHelper _EventSinkHelper
                                             = ((_IStemDetectorEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -422,7 +422,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -578,14 +578,14 @@ namespace LORDEREL {
         // Summary:
         //     Looks up the connection point of the event interface.
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint _oTemp_ConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // IID of _IScanTaskEvents, used to find its connection point on the container.
-            System.Guid _TempGuid = new System.Guid(new byte[] { 85, 95, 138, 24, 217, 23,
+            System.Guid guid = new System.Guid(new byte[] { 85, 95, 138, 24, 217, 23,
                             35, 68, 180, 146, 253, 100, 123, 1, 21, 66 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
                             (m_wkConnectionPointContainer.Target))
-                            .FindConnectionPoint(ref _TempGuid, out _oTemp_ConnectionPoint);
-            m_ConnectionPoint = _oTemp_ConnectionPoint;
+                            .FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list on each lookup; every earlier sink was unadvised before the release.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -621,8 +621,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -633,7 +633,7 @@ namespace LORDEREL {
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                                 // The count was read before RemoveAt, so 1 means no sinks of any
                                 // of the three events remain.
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -678,8 +678,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -688,7 +688,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -732,8 +732,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -742,7 +742,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -886,14 +886,14 @@ namespace LORDEREL {
         // Summary:
         //     Looks up the connection point of the event interface.
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint _oTemp_ConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // IID of _IScanTaskEvents2, used to find its connection point on the container.
-            System.Guid _TempGuid = new System.Guid(new byte[] { 79, 79, 71, 65, 16, 86,
+            System.Guid guid = new System.Guid(new byte[] { 79, 79, 71, 65, 16, 86,
                             102, 67, 149, 155, 112, 253, 103, 87, 11, 193 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
                             (m_wkConnectionPointContainer.Target))
-                            .FindConnectionPoint(ref _TempGuid, out _oTemp_ConnectionPoint);
-            m_ConnectionPoint = _oTemp_ConnectionPoint;
+                            .FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list on each lookup; earlier sinks were all unadvised before the release.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -928,8 +928,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents2_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents2_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -940,7 +940,7 @@ namespace LORDEREL {
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                                 // The count was read before RemoveAt, so 1 means the shared list
                                 // is now empty and the connection point can be released.
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -985,8 +985,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents2_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents2_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -995,7 +995,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -1040,8 +1040,8 @@ namespace LORDEREL {
                 try {
                     System.Threading.Monitor.Enter(this);
                     if (m_aEventSinkHelpers != null) {
-                        int _EventInfoCount = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < _EventInfoCount; i++) {
+                        int nEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < nEventSinkCount; i++) {
                             _IScanTaskEvents2_SinkHelper _EventSinkHelper
                                             = ((_IScanTaskEvents2_SinkHelper)
                                             (m_aEventSinkHelpers[i]));
@@ -1050,7 +1050,7 @@ namespace LORDEREL {
                                             .Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
-                                if (_EventInfoCount == 1) {
+                                if (nEventSinkCount == 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(
                                                     m_ConnectionPoint);
                                     m_ConnectionPoint = null;

@@ -22,13 +22,13 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp_ConnectionPoint = null;
-            Guid tmp_Guid = new Guid(new Byte[] {0xC4, 0xC6, 0xBF, 0x10, 0xFC, 0xBA, 
+            IConnectionPoint connectionPoint = null;
+            Guid guid = new Guid(new Byte[] {0xC4, 0xC6, 0xBF, 0x10, 0xFC, 0xBA, 
                                                 0xD7, 0x4E, 0x87, 0x2C, 0x93, 0x3C, 0xAD,
                                                 0xF2, 0x35, 0x52});
 
-            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = tmp_ConnectionPoint;
+            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -41,12 +41,12 @@ namespace LORDEREL
 
                 // Every add advises a new sink, even for a handler already added, so adding it
                 // twice delivers each event twice.
-                _IEdxTaskEvents2_SinkHelper _SinkHelper = new _IEdxTaskEvents2_SinkHelper( );
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
-                _SinkHelper.m_dwCookie = tmp_Cookie;
-                _SinkHelper.m_OnStoppedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_SinkHelper);
+                _IEdxTaskEvents2_SinkHelper sinkHelper = new _IEdxTaskEvents2_SinkHelper( );
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnStoppedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
            }
         }
 
@@ -60,13 +60,13 @@ namespace LORDEREL
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    _IEdxTaskEvents2_SinkHelper tmp = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
+                    _IEdxTaskEvents2_SinkHelper sinkHelper = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
                     // Only sinks whose stopped delegate equals the handler match, so sinks created
                     // for OnFailed are skipped. Only the first match is removed.
-                    if ((tmp.m_OnStoppedDelegate != null) && (tmp.m_OnStoppedDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnStoppedDelegate != null) && (sinkHelper.m_OnStoppedDelegate.Equals(handler)) == true)
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // count was read before RemoveAt, so 1 means the list is now empty. The
                         // connection point is released and the next add runs Init again.
                         if (count == 1)
@@ -90,12 +90,12 @@ namespace LORDEREL
                 if (this.m_ConnectionPoint == null)
                     Init();
 
-                _IEdxTaskEvents2_SinkHelper _SinkHelper = new _IEdxTaskEvents2_SinkHelper( );
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
-                _SinkHelper.m_dwCookie = tmp_Cookie;
-                _SinkHelper.m_OnFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_SinkHelper);
+                _IEdxTaskEvents2_SinkHelper sinkHelper = new _IEdxTaskEvents2_SinkHelper( );
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnFailedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
            }
         }
 
@@ -109,11 +109,11 @@ namespace LORDEREL
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    _IEdxTaskEvents2_SinkHelper tmp = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if ((tmp.m_OnFailedDelegate != null) && (tmp.m_OnFailedDelegate.Equals(handler)) == true)
+                    _IEdxTaskEvents2_SinkHelper sinkHelper = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if ((sinkHelper.m_OnFailedDelegate != null) && (sinkHelper.m_OnFailedDelegate.Equals(handler)) == true)
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count == 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -22,13 +22,13 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp_ConnectionPoint = null;
-            Guid tmp_Guid = new Guid(new Byte[] {0x7A, 0x49, 0x89, 0xE4, 0xFE, 0xA0, 
+            IConnectionPoint connectionPoint = null;
+            Guid guid = new Guid(new Byte[] {0x7A, 0x49, 0x89, 0xE4, 0xFE, 0xA0, 
                                                 0xF1, 0x4A, 0xA5, 0x39, 0x5B, 0x7F, 0x85,
                                                 0x63, 0xEA, 0xAD});
 
-            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = tmp_ConnectionPoint;
+            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -41,12 +41,12 @@ namespace LORDEREL
 
                 // Every add advises a new sink, even for a handler already added, so adding it
                 // twice delivers each event twice.
-                _IEdxTaskEvents_SinkHelper _SinkHelper = new _IEdxTaskEvents_SinkHelper( );
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
-                _SinkHelper.m_dwCookie = tmp_Cookie;
-                _SinkHelper.m_OnStateChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_SinkHelper);
+                _IEdxTaskEvents_SinkHelper sinkHelper = new _IEdxTaskEvents_SinkHelper( );
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnStateChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
            }
         }
 
@@ -60,13 +60,13 @@ namespace LORDEREL
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    _IEdxTaskEvents_SinkHelper tmp = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                    _IEdxTaskEvents_SinkHelper sinkHelper = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                     // Only sinks whose state-changed delegate equals the handler match, so sinks
                     // created for OnError are skipped. Only the first match is removed.
-                    if ((tmp.m_OnStateChangedDelegate != null) && (tmp.m_OnStateChangedDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnStateChangedDelegate != null) && (sinkHelper.m_OnStateChangedDelegate.Equals(handler)) == true)
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // count was read before RemoveAt, so 1 means the list is now empty. The
                         // connection point is released and the next add runs Init again.
                         if (count == 1)
@@ -90,12 +90,12 @@ namespace LORDEREL
                 if (this.m_ConnectionPoint == null)
                     Init();
 
-                _IEdxTaskEvents_SinkHelper _SinkHelper = new _IEdxTaskEvents_SinkHelper( );
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(_SinkHelper, out tmp_Cookie);
-                _SinkHelper.m_dwCookie = tmp_Cookie;
-                _SinkHelper.m_OnErrorDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_SinkHelper);
+                _IEdxTaskEvents_SinkHelper sinkHelper = new _IEdxTaskEvents_SinkHelper( );
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnErrorDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
            }
         }
 
@@ -109,11 +109,11 @@ namespace LORDEREL
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    _IEdxTaskEvents_SinkHelper tmp = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if ((tmp.m_OnErrorDelegate != null) && (tmp.m_OnErrorDelegate.Equals(handler)) == true)
+                    _IEdxTaskEvents_SinkHelper sinkHelper = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if ((sinkHelper.m_OnErrorDelegate != null) && (sinkHelper.m_OnErrorDelegate.Equals(handler)) == true)
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count == 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -25,12 +25,12 @@ namespace LORDEREL
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the outgoing event interface requested from the container. It must
             // be one the container exposes, or FindConnectionPoint fails.
             Guid riid = new Guid(0x1e963e7d, 0x56af, 0x40fa, 0xaf, 0x58, 0xd7, 0xd4, 0xf7, 0x88, 0xe8, 0x32);
-            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out tmp);
-            m_ConnectionPoint = tmp;
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
