@@ -63,7 +63,7 @@ namespace LORDEREL
                     _IEdxTaskEvents2_SinkHelper sinkHelper = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
                     // Only sinks whose stopped delegate equals the handler match, so sinks created
                     // for OnFailed are skipped. Only the first match is removed.
-                    if ((sinkHelper.m_OnStoppedDelegate != null) && (sinkHelper.m_OnStoppedDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnStoppedDelegate != null) && sinkHelper.m_OnStoppedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -110,7 +110,7 @@ namespace LORDEREL
                 for (int i = 0; i < count; i++)
                 {
                     _IEdxTaskEvents2_SinkHelper sinkHelper = (_IEdxTaskEvents2_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if ((sinkHelper.m_OnFailedDelegate != null) && (sinkHelper.m_OnFailedDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnFailedDelegate != null) && sinkHelper.m_OnFailedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

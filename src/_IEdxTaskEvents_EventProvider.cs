@@ -63,7 +63,7 @@ namespace LORDEREL
                     _IEdxTaskEvents_SinkHelper sinkHelper = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                     // Only sinks whose state-changed delegate equals the handler match, so sinks
                     // created for OnError are skipped. Only the first match is removed.
-                    if ((sinkHelper.m_OnStateChangedDelegate != null) && (sinkHelper.m_OnStateChangedDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnStateChangedDelegate != null) && sinkHelper.m_OnStateChangedDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -110,7 +110,7 @@ namespace LORDEREL
                 for (int i = 0; i < count; i++)
                 {
                     _IEdxTaskEvents_SinkHelper sinkHelper = (_IEdxTaskEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if ((sinkHelper.m_OnErrorDelegate != null) && (sinkHelper.m_OnErrorDelegate.Equals(handler)) == true)
+                    if ((sinkHelper.m_OnErrorDelegate != null) && sinkHelper.m_OnErrorDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
